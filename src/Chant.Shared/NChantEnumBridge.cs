@@ -530,4 +530,40 @@ namespace Chant.Shared
 	CRFSynthesizeText,
 
     }
+    public enum ChantResourceNumberProperty
+    {
+	CRNEngineAPI = 1,
+	CRNEngineEngineFeatures,
+	CRNEngineLanguageID,
+	CRNSpeakerPropertyVal,
+
+    }
+    public enum ChantResourceStringProperty
+    {
+	CRSEngine = 1,
+	CRSEngineDialect,
+	CRSEngineID,
+	CRSEngineMfgName,
+	CRSEngineProductName,
+	CRSSpeaker,
+	CRSSpeakerDescription,
+	CRSSpeakerEnrollDescription,
+	CRSSpeakerEnrollID,
+	CRSSpeakerEnrollLanguage,
+	CRSSpeakerPropertyName,
+	CRSSpeakerPropertyVal,
+
+    }
+    public enum ChantSpeechResource
+    {
+	CSREngine = 1,
+	CSRSpeaker,
+	CSRSpeakerEnrollment,
+	CSRSpeakerProperty,
+
+    }
+    public enum ChantStringProperty
+    {
+
+    }
 }
