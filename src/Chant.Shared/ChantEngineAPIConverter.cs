@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Collections;
 
 using System.ComponentModel;
 
@@ -22,7 +21,7 @@ namespace Chant.Shared
                                  "CESAPI5SRShared", "CESAPI5TTS", "CESAPIVoiceCommand", "CESAPIVoiceText", 
                                  "CESMAPI", "CEVoCon3200", "CEVoCon2", "CESWIFTTTS", "CERSSOLOTTS", 
                                  "CEBABTTS", "CEVMOBILE", "CEVoCon3", "CEVAUTO", "CEVNETWORK" };
-            return new StandardValuesCollection((ICollection)strings);
+            return new StandardValuesCollection(strings);
         }
     }
 }
